@@ -14,7 +14,7 @@ namespace MyCollection
             Application.EnableVisualStyles();
             // Must run before any window is created, or it throws.
             Application.SetCompatibleTextRenderingDefault(false);
-            Application.Run(new CollectForm());
+            Application.Run(new myCollection.Main());
         }
     }
 }

@@ -316,7 +316,7 @@ namespace myCollection
             // The index is kept only if it still lies inside the reloaded rows. Cell 1 is used
             // because column 0 (id) is hidden.
             if(rowIndex > 0 && dgvRecords.Rows.Count > 0 && rowIndex < dgvRecords.Rows.Count)
-                dgvRecords.Rows[rowIndex].Cells[1].Selected = true;
+                dgvRecords.CurrentCell = dgvRecords.Rows[rowIndex].Cells[1];
         }
 
         /// <summary>
