@@ -25,21 +25,17 @@ namespace MyCollection
             {
                 System.Net.WebRequest wRequest = System.Net.WebRequest.Create(Url);
 
-                System.Net.WebResponse wResponse = wRequest.GetResponse();
-
-                System.IO.Stream datastream = wResponse.GetResponseStream();
-
+                using (System.Net.WebResponse wResponse = wRequest.GetResponse())
+                using (System.IO.Stream datastream = wResponse.GetResponseStream())
                 // The response is always decoded as GB2312 whatever charset the server declares;
                 // pages in other encodings come out garbled.
-                System.IO.StreamReader reader = new System.IO.StreamReader(datastream, System.Text.Encoding.GetEncoding("gb2312"));
-
-                return reader.ReadToEnd();
+                using (System.IO.StreamReader reader = new System.IO.StreamReader(datastream, System.Text.Encoding.GetEncoding("gb2312")))
+                    return reader.ReadToEnd();
             }
-            catch (Exception ex)
+            catch (Exception)
             {
-                // Failures come back as the exception message instead of page text, so callers
-                // cannot tell an error from content.
-                return ex.Message;
+                // A failure gives null, never text that could pass for the page.
+                return null;
             }
         }
         /// <summary>
@@ -71,9 +67,9 @@ namespace MyCollection
                 }
                 return ret;
             }
-            catch (Exception e)
+            catch (Exception)
             {
-                return e.Message;
+                return null;
             }
         }
         /// <summary>
@@ -84,19 +80,21 @@ namespace MyCollection
         /// <returns></returns>
         public static string SaveRemoteFile(string remoteFile,string pathfile)//采集图片
         {
-             // Dispose is reached only on success; a failed download leaves the client undisposed
-             // and returns the message instead of a path.
+             // A failed download gives null instead of a path; the client is disposed either way.
              System.Net.WebClient   wc = new System.Net.WebClient();
 
                 try
                 {
                     wc.DownloadFile(remoteFile, pathfile);
-                    wc.Dispose();
                     return pathfile;
                 }
-                catch (Exception e)
+                catch (Exception)
                 {
-                    return e.Message;
+                    return null;
+                }
+                finally
+                {
+                    wc.Dispose();
                 }
         }
         /// <summary>
@@ -173,9 +171,11 @@ namespace MyCollection
        public static string DefiniteUrl(string primitiveUrl, string consultUrl)
         {
             string definiteUrl = "";
-            if (consultUrl.StartsWith("http://"))
+            // The base page's scheme, http or https, is kept for the result.
+            string scheme = consultUrl.StartsWith("https://") ? "https://" : "http://";
+            if (consultUrl.StartsWith(scheme))
 
-                consultUrl = consultUrl.Remove(0, 7);
+                consultUrl = consultUrl.Remove(0, scheme.Length);
             consultUrl = consultUrl.Replace('\\', '/');
             // A bare host gets a trailing slash so conUrl[0] is the host and LastIndexOf("/")
             // below is never -1.
@@ -184,8 +184,11 @@ namespace MyCollection
 
 
             string[] conUrl = consultUrl.Split(new char[] { '/' });
-            if (primitiveUrl.StartsWith("http://"))
-                definiteUrl = primitiveUrl.Remove(0, 7);
+            if (primitiveUrl.StartsWith("http://") || primitiveUrl.StartsWith("https://"))
+            {
+                scheme = primitiveUrl.StartsWith("https://") ? "https://" : "http://";
+                definiteUrl = primitiveUrl.Remove(0, scheme.Length);
+            }
             else if (primitiveUrl.StartsWith("/"))
                 definiteUrl = conUrl[0] + primitiveUrl;
             else if (primitiveUrl.StartsWith("../"))
@@ -209,7 +212,7 @@ namespace MyCollection
             }
             else
                 definiteUrl = consultUrl.Substring(0, consultUrl.LastIndexOf("/") + 1) + primitiveUrl;
-            return "http://" + definiteUrl;
+            return scheme + definiteUrl;
         }
         public static string GetStringByNoSpace(string conStr)//去掉不必要的段落
         {
@@ -236,7 +239,7 @@ namespace MyCollection
             Regex reg;
             string regstr;
             //{1}.+?{2}可以获取 1和2之前的内容 并且是以各自的第一次出现时确定边界
-            regstr = "(" + startStr + ").+?(" + overStr + ")";
+            regstr = "(" + Regex.Escape(startStr) + ").+?(" + Regex.Escape(overStr) + ")";
             reg = new Regex(regstr);
             MatchCollection mc = reg.Matches(conStr);
             string[] retArr = new string[mc.Count];
@@ -261,9 +264,9 @@ namespace MyCollection
 
         public static string KillCode(string StrContent, string strRepCode)//去掉标签
         {
-            // The second form needs at least one character after the tag name, so a prefix like
-            // "p" also strips "<pre>" and "<param ...>".
-            string regstr = "(<" + strRepCode + ">)|(<" + strRepCode + "(.+?)>)";
+            // The second form needs a word boundary after the tag name, so "p" leaves "<pre>" and
+            // "<param ...>".
+            string regstr = "(<" + strRepCode + ">)|(<" + strRepCode + "\\b(.+?)>)";
             Regex replace = new Regex(regstr, RegexOptions.IgnoreCase);
             Regex replace1 = new Regex("</" + strRepCode + ">", RegexOptions.IgnoreCase);
             StrContent = replace.Replace(StrContent, "");

@@ -287,8 +287,9 @@ namespace myCollection
                         t = Dictionary.TypeD.Place;
                         break;
                 }
-                // Expects a selected entry in the lookup list, whose id is parsed as an int.
-                dt = sqlite.GetRecords(tbSearchByName.Text, t, Int32.Parse(cbSearchDictionary.SelectedValue.ToString()));
+                // The selected entry's id; an empty lookup list selects none, which gives 0, the id
+                // that a record keeps for no entry.
+                dt = sqlite.GetRecords(tbSearchByName.Text, t, Convert.ToInt32(cbSearchDictionary.SelectedValue));
             }
             else
             {
@@ -531,6 +532,9 @@ namespace myCollection
         /// </summary>
         private void dgvRecords_CellMouseDoubleClick(object sender, DataGridViewCellMouseEventArgs e)
         {
+            // A header double-clicked on an empty grid leaves no current cell and no record to open.
+            if(dgvRecords.CurrentCell == null)
+                return;
             Record recordform = new Record(Int32.Parse(dgvRecords.Rows[dgvRecords.CurrentCell.RowIndex].Cells["id"].Value.ToString()));
             recordform.ShowDialog();
             this.refreshDGV( (dgvRecords.Rows.Count > 0) ? dgvRecords.CurrentCell.RowIndex : 0 );

@@ -73,6 +73,8 @@ namespace MyCollection.Tests
             }));
             Assert.Equal(new[] { "Record", "Error" }, titles);
             Assert.Empty(Rows(main));
+            // A header double-clicked on the empty grid opens nothing.
+            Call(main, "dgvRecords_CellMouseDoubleClick", null, new DataGridViewCellMouseEventArgs(1, -1, 0, 0, new MouseEventArgs(MouseButtons.Left, 2, 0, 0, 0)));
             main.Close();
         }
 
@@ -99,6 +101,11 @@ namespace MyCollection.Tests
             Pick(main, "cbSearchDictionary", "CD");
             Call(main, "btSearch_Click");
             Assert.Equal(new[] { "Abbey Road", "Let It Be" }, Rows(main).Select(row => row.Split('|')[1]));
+            // Place has no entries, so none is selected: the rows with no place match.
+            type.SelectedIndex = 4;
+            name.Text = "abbey";
+            Call(main, "btSearch_Click");
+            Assert.Equal(new[] { "Abbey Road" }, Rows(main).Select(row => row.Split('|')[1]));
 
             type.SelectedIndex = 5;
             name.Text = "space";
