@@ -14,9 +14,9 @@ namespace myCollection
         private System.ComponentModel.IContainer components = null;
 
         /// <summary>
-        /// Wyczyœæ wszystkie u¿ywane zasoby.
+        /// Wyczyść wszystkie używane zasoby.
         /// </summary>
-        /// <param name="disposing">prawda, je¿eli zarz¹dzane zasoby powinny zostaæ zlikwidowane; Fa³sz, je¿eli nie.</param>
+        /// <param name="disposing">prawda, jeżeli zarządzane zasoby powinny zostać zlikwidowane; Fałsz, jeżeli nie.</param>
         protected override void Dispose(bool disposing)
         {
             if (disposing && (components != null))
@@ -29,8 +29,8 @@ namespace myCollection
         #region Kod generowany przez Projektanta Windows Form
 
         /// <summary>
-        /// Metoda wymagana do obs³ugi projektanta — nie nale¿y modyfikowaæ
-        /// jej zawartoœci w edytorze kodu.
+        /// Metoda wymagana do obsługi projektanta — nie należy modyfikować
+        /// jej zawartości w edytorze kodu.
         /// </summary>
         private void InitializeComponent()
         {

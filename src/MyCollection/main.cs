@@ -376,7 +376,7 @@ namespace myCollection
                 {
                     using (StreamWriter sw = new StreamWriter(exportFileDialog.FileName))
                     {
-                        //szerokoœci kolumny
+                        //szerokości kolumny
                         int[] colwidth = new int[dgvRecords.Columns.Count];
                         // A column's width is the length of its longest text, header included,
                         // e.g. "Name" (4) with a longest name "Star Wars" (9) gives 9. The hidden
