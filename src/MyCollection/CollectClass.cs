@@ -246,7 +246,7 @@ namespace MyCollection
             int i = 0;
             foreach (Match match in mc)
             {
-                retArr[i] = (string)match.ToString();
+                retArr[i] = match.ToString();
                 if (!incluL)
                 {
                     // Replace removes every occurrence of the marker in the match, not just the
